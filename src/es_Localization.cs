@@ -90,15 +90,15 @@ namespace FME.Localization.Foundation.Implementation {
 	/// </summary>
 	public sealed class es_Localization : FME.Localization.Foundation.Private.Localization {
 	    /// <summary>
-	    /// The constructor only assigns DummyMember through each of these four names; it sets no
-	    /// text itself and returns nothing.
+	    /// The constructor runs the static constructor of each of these four types, which fills the
+	    /// shared text tables; it sets no text itself and returns nothing.
 	    /// </summary>
 	    public es_Localization() {
-		    // Preserve types:
-		    FME.Localization.Foundation.Implementation.LocalizedAppStrings.DummyMember = true;
-		    FME.Localization.Foundation.Implementation._Common.DummyMember = true;
-		    FME.Localization.Foundation.Implementation._Dialog.DummyMember = true;
-		    FME.Localization.Foundation.Implementation._View.DummyMember = true;
+		    // Run the static constructors of the four text tables:
+		    System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(FME.Localization.Foundation.Implementation.LocalizedAppStrings).TypeHandle);
+		    System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(FME.Localization.Foundation.Implementation._Common).TypeHandle);
+		    System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(FME.Localization.Foundation.Implementation._Dialog).TypeHandle);
+		    System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(FME.Localization.Foundation.Implementation._View).TypeHandle);
 	    }
 	}
 }
